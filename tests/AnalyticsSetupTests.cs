@@ -2,8 +2,8 @@ using Xunit;
 
 public class AnalyticsSetupTests
 {
-    // As the engine fills the inspector's fields: each string field holds its own name, so every
-    // build's values are distinct.
+    // Fills every string field, as the engine does from the inspector, here with the field's own
+    // name, so every build's values are distinct.
     static AnalyticsSetup Filled()
     {
         var setup = new AnalyticsSetup();
